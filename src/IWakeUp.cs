@@ -1,0 +1,4 @@
+public interface IWakeUp {
+	void WakeUp();
+	void Sleep();
+}
